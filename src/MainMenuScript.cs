@@ -34,7 +34,7 @@ public class MainMenuScript : MonoBehaviour
 			case "btnMoreApps":
                 break;
 			case "btnMusic":
-                AudioListener.volume = 0;
+                AudioListener.volume = 1 - AudioListener.volume;
                 break;
 			case "btnRate":
 				 Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.petgame");

@@ -16,7 +16,7 @@ namespace UnityEngine.EventSystems
 {
     public class EventSystem
     {
-        public static EventSystem current = new EventSystem();
+        public static EventSystem current = new();
         public GameObject currentSelectedGameObject;
     }
 }
@@ -63,8 +63,9 @@ namespace UnityEngine
     {
         public static float volume
         {
-            set { Console.WriteLine("volume " + value); }
-        }
+            get;
+            set { field = value; Console.WriteLine("volume " + value); }
+        } = 1;
     }
 
     public static class Input
@@ -80,8 +81,8 @@ public static class Player
 {
     public static void Main(string[] args)
     {
-        MainMenuScript menu = new MainMenuScript();
-        exxittt exit = new exxittt();
+        MainMenuScript menu = new();
+        exxittt exit = new();
         menu.SendMessage("Start");
         exit.SendMessage("Start");
         exxittt.INI();
