@@ -82,10 +82,10 @@ public static class Player
     public static void Main(string[] args)
     {
         MainMenuScript menu = new();
-        exxittt exit = new();
+        ExitScript exit = new();
         menu.SendMessage("Start");
         exit.SendMessage("Start");
-        exxittt.INI();
+        ExitScript.INI();
         foreach (string name in args)
         {
             EventSystem.current.currentSelectedGameObject = new GameObject { name = name };

@@ -1,4 +1,4 @@
-public class exxittt : UnityEngine.MonoBehaviour
+public class ExitScript : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Null until INI runs; each INI call replaces the previous helper.
